@@ -97,7 +97,7 @@ namespace supmntsuploc_.Example
             oCallOut.FillMessageObject(sLabel + " : PerformTask(sControlID = \"btnsubmit\",  sEventName = \"Click\", sEventDetails = \"\")", "ILBO0009", ex.Message);
             #endregion
 
-            return "went ahead = " + bGoAhead + ", instances = " + nInstances + ", data item = \"" + sDataItem + "\", target URL = \"" + sTargetURL + "\", context value = " + oContextValue;
+            return "went ahead = " + bGoAhead + ", instances = " + nInstances + ", data item = \"" + sDataItem + "\", target URL = \"" + sTargetURL + "\", context value = " + (oContextValue ?? "null");
         }
     }
 }

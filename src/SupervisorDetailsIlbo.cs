@@ -333,9 +333,9 @@ namespace supmntsuploc_
             {
 				
                 #region Your Business Logic
-                // This always returns the boolean true, whatever context name is asked for. It is
-                // not a value looked up by name.
-                return true ;
+                // This always returns null, whatever context name is asked for: no context value
+                // is supplied.
+                return null ;
 
                 #endregion
 
@@ -2293,8 +2293,8 @@ namespace supmntsuploc_
         #region GetContextValue
 
         /// <summary>
-        /// Null means no context value is supplied at this stage. The top-level GetContextValue
-        /// returns true instead.
+        /// Null means no context value is supplied at this stage, as the top-level GetContextValue
+        /// returns too.
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {

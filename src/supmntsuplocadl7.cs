@@ -240,10 +240,9 @@ namespace supmntsuploc_
             try
             {
 
-                // This returns a boxed true for every context name, while GetContextValue_Start,
-                // _End and _ErrHdlr return null. Callers get different results depending on which
-                // entry point they use.
-                return true;
+                // This returns null for every context name, as GetContextValue_Start, _End and
+                // _ErrHdlr do, meaning no context value is supplied.
+                return null;
             }
             catch (Exception ex)
             {

@@ -241,13 +241,13 @@ namespace supmntsuploc_
         }
         
         /// <summary>
-        /// Returns the boxed value true for every context name, regardless of sContextName.
+        /// Returns null for every context name, regardless of sContextName.
         /// </summary>
         public object GetContextValue(string sContextName)
         {
             try
             {
-                return true;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1590,7 +1590,7 @@ namespace supmntsuploc_
         }
 
         /// <summary>
-        /// Returns null for every name, unlike GetContextValue above, which returns true.
+        /// Returns null for every name, as GetContextValue above does.
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {

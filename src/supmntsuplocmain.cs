@@ -289,7 +289,7 @@ namespace supmntsuploc_
         #region SetContextValue - ILBO0015
 
         /// <summary>
-        /// The value is not stored, so a later GetContextValue call still returns true for this
+        /// The value is not stored, so a later GetContextValue call still returns null for this
         /// name.
         /// </summary>
         public void SetContextValue(string sContextName, object sContextValue)
@@ -315,9 +315,9 @@ namespace supmntsuploc_
         {
             try
             {
-                // This returns a boxed true for every context name. The GetContextValue_* hooks
-                // return null instead, so callers of this method always get a non-null value.
-                return true;
+                // This returns null for every context name, as the GetContextValue_* hooks do, so
+                // no context value is supplied.
+                return null;
             }
             catch (Exception ex)
             {

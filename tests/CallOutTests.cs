@@ -111,14 +111,14 @@ namespace supmntsuploc_.Tests
 
         [Theory]
         [MemberData(nameof(CallOuts))]
-        public void ContextValue_IsTrueAlsoAfterItIsSet(string sClassName)
+        public void ContextValue_IsNullAlsoAfterItIsSet(string sClassName)
         {
             StubRequest.Start();
             IContext oContext = (IContext)Create(sClassName);
 
-            Assert.Equal(true, oContext.GetContextValue("ctxt_ouinstance"));
+            Assert.Null(oContext.GetContextValue("ctxt_ouinstance"));
             oContext.SetContextValue("ctxt_ouinstance", "2");
-            Assert.Equal(true, oContext.GetContextValue("ctxt_ouinstance"));
+            Assert.Null(oContext.GetContextValue("ctxt_ouinstance"));
         }
 
         [Theory]
