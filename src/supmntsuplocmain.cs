@@ -155,8 +155,8 @@ namespace supmntsuploc_
             try
             {
                 // Reports exactly one instance for every link and data item, whatever the names
-                // passed. Convert.ToInt64(1) is simply the long value 1.
-                return Convert.ToInt64(1);
+                // passed.
+                return 1;
             }
             catch (Exception ex)
             {
@@ -930,7 +930,7 @@ namespace supmntsuploc_
             {
                 // One instance is reported regardless of sLinkID or sDataItemName. The same value
                 // comes back from the _End and _ErrHdlr variants.
-                return Convert.ToInt64(1);
+                return 1;
             }
             catch (Exception ex)
             {
@@ -942,7 +942,7 @@ namespace supmntsuploc_
         {
             try
             {
-                return Convert.ToInt64(1);
+                return 1;
             }
             catch (Exception ex)
             {
@@ -956,7 +956,7 @@ namespace supmntsuploc_
         {
             try
             {
-                return Convert.ToInt64(1);
+                return 1;
             }
             catch (Exception ex)
             {
@@ -968,7 +968,7 @@ namespace supmntsuploc_
         {
             try
             {
-                return Convert.ToInt64(1);
+                return 1;
             }
             catch (Exception ex)
             {
@@ -982,7 +982,7 @@ namespace supmntsuploc_
         {
             try
             {
-                return Convert.ToInt64(1);
+                return 1;
             }
             catch (Exception ex)
             {
@@ -994,7 +994,7 @@ namespace supmntsuploc_
         {
             try
             {
-                return Convert.ToInt64(1);
+                return 1;
             }
             catch (Exception ex)
             {
