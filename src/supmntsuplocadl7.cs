@@ -41,8 +41,7 @@ namespace supmntsuploc_
             {
                 // An empty string is returned for every link, item and instance, so no screen
                 // value is supplied by this extension.
-                string sReturn = "";
-                return sReturn;
+                return "";
 
             }
             catch (Exception ex)
@@ -116,8 +115,7 @@ namespace supmntsuploc_
             {
                 // One instance is reported for every link and data item, so callers iterating
                 // instances see exactly one.
-                long nInstance = 1;
-                return nInstance;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -207,11 +205,10 @@ namespace supmntsuploc_
 
         public string GetDisplayURL(string sTabName)
         {
-            string sTargetURL = "";
             try
             {
                 // An empty URL means no display URL override for any tab.
-                return sTargetURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -777,8 +774,7 @@ namespace supmntsuploc_
 
             try
             {
-                string sReturn = "";
-                return sReturn;
+                return "";
 
             }
             catch (Exception ex)
@@ -795,8 +791,7 @@ namespace supmntsuploc_
 
             try
             {
-                string sReturn = "";
-                return sReturn;
+                return "";
 
             }
             catch (Exception ex)
@@ -813,8 +808,7 @@ namespace supmntsuploc_
 
             try
             {
-                string sReturn = "";
-                return sReturn;
+                return "";
 
             }
             catch (Exception ex)
@@ -831,8 +825,7 @@ namespace supmntsuploc_
 
             try
             {
-                string sReturn = "";
-                return sReturn;
+                return "";
 
             }
             catch (Exception ex)
@@ -849,8 +842,7 @@ namespace supmntsuploc_
 
             try
             {
-                string sReturn = "";
-                return sReturn;
+                return "";
 
             }
             catch (Exception ex)
@@ -867,8 +859,7 @@ namespace supmntsuploc_
 
             try
             {
-                string sReturn = "";
-                return sReturn;
+                return "";
 
             }
             catch (Exception ex)
@@ -886,8 +877,7 @@ namespace supmntsuploc_
 
             try
             {
-                long nInstance = 1;
-                return nInstance;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -904,8 +894,7 @@ namespace supmntsuploc_
 
             try
             {
-                long nInstance = 1;
-                return nInstance;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -922,8 +911,7 @@ namespace supmntsuploc_
 
             try
             {
-                long nInstance = 1;
-                return nInstance;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -940,8 +928,7 @@ namespace supmntsuploc_
 
             try
             {
-                long nInstance = 1;
-                return nInstance;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -957,8 +944,7 @@ namespace supmntsuploc_
 
             try
             {
-                long nInstance = 1;
-                return nInstance;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -975,8 +961,7 @@ namespace supmntsuploc_
 
             try
             {
-                long nInstance = 1;
-                return nInstance;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -2017,11 +2002,10 @@ namespace supmntsuploc_
 
         public string GetDisplayURL_Start(ref string sTabName)
         {
-            string sTargetURL = "";
             try
             {
-                // The URL is declared before the try, as in GetDisplayURL, and is returned empty.
-                return sTargetURL;
+                // The URL is returned empty, as in GetDisplayURL.
+                return "";
             }
             catch (Exception ex)
             {
@@ -2032,10 +2016,9 @@ namespace supmntsuploc_
 
         public string GetDisplayURL_End(ref string sTabName)
         {
-            string sTargetURL = "";
             try
             {
-                return sTargetURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -2046,10 +2029,9 @@ namespace supmntsuploc_
 
         public string GetDisplayURL_ErrHdlr(ref string sTabName, ref Exception ex)
         {
-            string sTargetURL = "";
             try
             {
-                return sTargetURL;
+                return "";
             }
             catch (Exception exx)
             {
