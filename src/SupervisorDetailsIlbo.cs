@@ -2827,19 +2827,16 @@ namespace supmntsuploc_
             // that new exception would replace the one being reported.
             try
             {
-                ISessionManager ISManager;
-
                 // The session manager is read from the current HTTP request's session under the
                 // key "SessionManager". Any failure along this chain is caught by the empty
                 // handler below, so no exception ever leaves this method. That includes having no
                 // current request or no such session entry.
-                ISManager = (ISessionManager)(System.Web.HttpContext.Current).Session["SessionManager"];
-                IMessage IMsg;
+                ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
 
                 // Messages are added to the object that the session manager returns. Every caller
                 // reaches the user through this object, so anything that fails before this point
                 // records nothing and throws nothing.
-                IMsg = ISManager.GetMessageObject();
+                IMessage IMsg = ISManager.GetMessageObject();
 
                 // Message Type can be -> 1 - Information, 2 - Warning, 3 - Error, 4 - Exception, 5 - Short Dump, 6 - Exit, 7 - Abnormal end of the program 
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");

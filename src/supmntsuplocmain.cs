@@ -2174,8 +2174,8 @@ namespace supmntsuploc_
                 // The cast throws InvalidCastException if the session entry holds some other type,
                 // and the caller gets a null reference if the key is absent. Both cases end in the
                 // empty catch below.
-                ISessionManager iSManager = (ISessionManager)(HttpContext.Current.Session["SessionManager"]);
-                Ramco.VW.RT.Web.Core.IMessage IMsg = iSManager.GetMessageObject();
+                ISessionManager iSManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = iSManager.GetMessageObject();
 
                 // The last argument "5" is passed through unchanged. Keep it the same in every
                 // call so all entries from this class are classified alike.
