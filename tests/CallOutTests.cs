@@ -10,8 +10,8 @@ using Xunit;
 namespace supmntsuploc_.Tests
 {
     /// <summary>
-    /// Each job over the four call-outs, created from the type name and called through IILBO,
-    /// IContext and IIlboCallOut inside a started request, as example/ joins them.
+    /// The stages of a screen request over the four call-outs, each created from its type name and
+    /// called through IILBO, IContext and IIlboCallOut inside a started request, as example/ does.
     /// </summary>
     public class CallOutTests
     {
